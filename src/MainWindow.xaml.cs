@@ -38,6 +38,13 @@ namespace PowerButton
 
         }
 
+        private void Window_Closed_1(object sender, System.EventArgs e)
+        {
+            // A close from the title bar or Alt+F4 skips CloseAll, so the hidden about window is
+            // released here too; otherwise it keeps the application running with no window shown.
+            ab.CloseNormal(1);
+        }
+
         
 
         private void btn_off_Click(object sender, RoutedEventArgs e)
@@ -75,7 +82,8 @@ namespace PowerButton
 
         /// <summary>
         /// The about window must be released with state 1; otherwise its Closing handler cancels
-        /// and hides it, and this window alone closing may leave it behind.
+        /// and hides it. Closing this window already releases it in Window_Closed_1, and closing
+        /// it a second time does nothing.
         /// </summary>
         private void CloseAll()
         {
