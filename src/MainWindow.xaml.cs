@@ -9,8 +9,8 @@ namespace PowerButton
     public partial class MainWindow : Window
     {
         /// <summary>
-        /// Created once with the main window and reused, since about only hides itself on a normal
-        /// close.
+        /// Created once with the main window and reused, since about only hides itself when the user
+        /// closes it.
         /// </summary>
         private about ab = new about();
         public MainWindow()
